@@ -1,0 +1,6 @@
+namespace ALSAZO.Eksp.Synchro.DataContracts.Interfaces
+{
+    public interface ICalculationSumData
+    {
+    }
+}
