@@ -71,7 +71,15 @@ namespace ALSAZO.Eksp.DataSync {
         }
 
         public static string CompanyInsert(string value, string remoteAddress, string userName, string password, bool useHttps = true) {
-            return string.Empty;
+            try {
+                using (var client = new ProxyService<Synchro.Contracts.IEkspSynchroService>(getHttpBinging(useHttps), new EndpointAddress(remoteAddress), getloginCredentials(userName, password))) {
+                    string ret = string.Empty;
+                    client.Execute(p => p.CompanyInsert(value), out ret);
+                    return ret;
+                }
+            } catch {
+                throw;
+            }
         }
 
         public static int BeginTransactionGet(

@@ -13,6 +13,9 @@ namespace ALSAZO.Eksp.Synchro.Contracts
         string HelloWorld(string value);
 
         [OperationContract]
+        string CompanyInsert(string value);
+
+        [OperationContract]
         int BeginTransactionGet(int dataSyncTypeValue, string companyExtIdent, out string JSONTransInfo, out string errorMessage, bool setHeaderFirstOnly);
 
         [OperationContract]
