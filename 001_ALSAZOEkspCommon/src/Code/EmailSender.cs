@@ -60,9 +60,9 @@ namespace ALSAZO.Eksp.Common.Code
             }
             else
             {
-                // retVal.From is filled from the configured default sender, and only the display
-                // name is replaced.
-                MailAddress fromAddress = new MailAddress(retVal.From.Address, fromDisplayNameList);
+                // The address is the configured default sender (system.net/mailSettings/smtp from),
+                // and only the display name is set here.
+                MailAddress fromAddress = new MailAddress(((System.Net.Configuration.SmtpSection)System.Configuration.ConfigurationManager.GetSection("system.net/mailSettings/smtp")).From, fromDisplayNameList);
                 return new MailMessage(fromAddress, toAddress);
             }
         }
