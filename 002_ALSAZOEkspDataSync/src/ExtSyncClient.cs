@@ -12,7 +12,7 @@ namespace ALSAZO.Eksp.DataSync {
         #region private\protected members
 
         private static BasicHttpBinding getHttpBinging(bool useHttps) {
-            BasicHttpBinding ret = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            BasicHttpBinding ret = new BasicHttpBinding(useHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
 
             ret.MaxBufferPoolSize = Int32.MaxValue;
             ret.MaxBufferSize = Int32.MaxValue;

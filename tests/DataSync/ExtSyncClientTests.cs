@@ -49,6 +49,8 @@ namespace ALSAZO.Eksp.Tests.DataSync
         public void HelloWorldAnswers()
         {
             Assert.Contains("connector", ExtSyncClient.HelloWorld("connector", address, User, Password, false));
+            // useHttps, on by default, asks for transport security, which an http address can't give.
+            Assert.Throws<ArgumentException>(() => ExtSyncClient.HelloWorld("connector", address, User, Password));
         }
 
         [Fact]
