@@ -39,6 +39,8 @@ namespace ALSAZO.Eksp.Tests.Common
                 Assert.Equal("{\"Number\":\"1\",\"Amount\":{\"Decimal\":\"12,5\"}}", json);
                 Assert.Equal(12.5m, serializer.Deserialize<Invoice>(json).Amount);
                 Assert.Null(serializer.Deserialize<Invoice>("{\"Number\":\"1\",\"Amount\":{}}").Amount);
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                Assert.Equal(12.5m, serializer.Deserialize<Invoice>(json).Amount);
             }
             finally
             {

@@ -35,6 +35,9 @@ namespace ALSAZO.Eksp.Tests.DataContracts
             var read = serializer.Deserialize<VATDeclarationData>(json);
             Assert.Equal(1234.56m, read.Payment);
             Assert.Null(read.Transfer);
+            // Text written under a culture with the other decimal separator reads the same.
+            var other = 1234.56m.ToString().Contains(",") ? "1234.56" : "1234,56";
+            Assert.Equal(1234.56m, serializer.Deserialize<VATDeclarationData>("{\"Payment\":{\"Decimal\":\"" + other + "\"}}").Payment);
         }
 
         [Fact]

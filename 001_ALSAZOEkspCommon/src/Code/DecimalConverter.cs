@@ -28,8 +28,7 @@ namespace ALSAZO.Eksp.Common.Code
             // stored text both follow the current culture.
             value = value.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
             var number = decimal.Parse(value);
-            // Under a Polish culture 12.5 is stored as "12,5"; reading it back under another
-            // culture can give a different number.
+            // Under a Polish culture 12.5 is stored as "12,5"; Deserialize reads either separator.
             dictionary["Decimal"] = number.ToString();
             return dictionary;
         }
@@ -38,9 +37,9 @@ namespace ALSAZO.Eksp.Common.Code
         {
             if (dictionary.ContainsKey("Decimal"))
             {
-                // NumberStyles.Any accepts signs, currency symbols and group separators in the
-                // current culture.
-                return decimal.Parse(dictionary["Decimal"].ToString(),NumberStyles.Any);
+                // The stored separator, "," or ".", is read as the current culture's decimal
+                // separator; NumberStyles.Any accepts signs and currency symbols.
+                return decimal.Parse(dictionary["Decimal"].ToString().Replace(",", ".").Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator),NumberStyles.Any);
             }
 
             return null;

@@ -69,9 +69,9 @@ namespace ALSAZO.Eksp.Synchro.DataContracts.Common
         {
             if (dictionary.ContainsKey("Decimal"))
             {
-                // NumberStyles.Any accepts a sign, thousands separators and a currency symbol, in
-                // the current culture.
-                return decimal.Parse(dictionary["Decimal"].ToString(), System.Globalization.NumberStyles.Any);
+                // The stored separator, "," or ".", is read as the current culture's decimal
+                // separator; NumberStyles.Any accepts a sign and a currency symbol.
+                return decimal.Parse(dictionary["Decimal"].ToString().Replace(",", ".").Replace(".", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator), System.Globalization.NumberStyles.Any);
             }
             return null;
         }
