@@ -1,9 +1,9 @@
 namespace ALSAZO.Eksp.Common.Code
 {
     /// <summary>
-    /// Each attribute's first argument uses the numbering of ComplexDataSyncType and
-    /// SimpleDataSyncType codes. The enum values themselves are separate keys, so the two numbers
-    /// differ for some members.
+    /// Each attribute's first argument is the ObjectSubTypeType of the attachment (400 is
+    /// RevAndExpMonthlySummaryCalc). The enum values themselves are separate keys, so the two
+    /// numbers differ for some members.
     /// </summary>
     public enum AttachmentDataSyncType
     {
