@@ -273,8 +273,8 @@ namespace ALSAZO.Eksp.Common
         }
 
         /// <summary>
-        /// Closes the stored channel and the factory; the factory is set to null even when Close
-        /// throws, so later Execute calls fail.
+        /// Closes the stored channel and the factory, aborting a faulted one; the factory is set to
+        /// null even when Close throws, so later Execute calls fail.
         /// </summary>
         public void Cleanup()
         {
@@ -303,7 +303,12 @@ namespace ALSAZO.Eksp.Common
                 //try closing the factory
 
                 if (_channelFactory != null)
-                    _channelFactory.Close();
+                {
+                    if (_channelFactory.State == CommunicationState.Faulted)
+                        _channelFactory.Abort();
+                    else
+                        _channelFactory.Close();
+                }
             }
             finally
             {

@@ -3,12 +3,11 @@ using System;
 namespace ALSAZO.Eksp.Common.Authentication
 {
     /// <summary>
-    /// The passed exception is neither stored nor used as InnerException, and the message is the
-    /// default.
+    /// Keeps the passed exception as InnerException, with its message.
     /// </summary>
     public class AuthenticationException : Exception
     {
-        public AuthenticationException(Exception exception)
+        public AuthenticationException(Exception exception) : base(exception.Message, exception)
         {
         }
     }

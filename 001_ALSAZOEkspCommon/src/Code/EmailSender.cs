@@ -39,9 +39,10 @@ namespace ALSAZO.Eksp.Common.Code
                 Message.IsBodyHtml = true;
 
                 // Host and port come from the configuration file.
-                SmtpClient smtpClient = new SmtpClient();    // W Web.config ustawiony jest host i port
-
-                smtpClient.Send(Message);
+                using (SmtpClient smtpClient = new SmtpClient())    // W Web.config ustawiony jest host i port
+                {
+                    smtpClient.Send(Message);
+                }
             }
         }
 

@@ -11,6 +11,9 @@ namespace System
     {
         public static object Map(this object @this, Type destinationType)
         {
+            if (@this == null)
+                return null;
+
             return Mapper.Map(@this, @this.GetType(), destinationType);
         }
 
