@@ -54,12 +54,12 @@ namespace ALSAZO.Eksp.Tests.DataContracts
         }
 
         [Fact]
-        public void CsvDecimalConverterTurnsEmptyTextToNullAndBadTextToZero()
+        public void CsvDecimalConverterTurnsEmptyTextToNullAndRefusesBadText()
         {
             var converter = new CsvDecimalConverter();
 
             Assert.Null(converter.ConvertFromString(CultureInfo.InvariantCulture, string.Empty));
-            Assert.Equal(0m, converter.ConvertFromString(CultureInfo.InvariantCulture, "abc"));
+            Assert.StartsWith("Niepoprawna kowersja", Assert.Throws<Exception>(() => converter.ConvertFromString(CultureInfo.InvariantCulture, "abc")).Message);
         }
     }
 }

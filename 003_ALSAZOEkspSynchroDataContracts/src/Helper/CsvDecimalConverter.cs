@@ -27,9 +27,8 @@ namespace ALSAZO.Eksp.Synchro.DataContracts.Helper
             var result = new decimal();
             try
             {
-                // TryParse does not throw on bad text. It leaves result at 0, so unparseable input
-                // such as "abc" reads as 0.
-                decimal.TryParse(text, out result);
+                // Unparseable input such as "abc" throws, and is reported below.
+                result = decimal.Parse(text);
             }
             catch (Exception e)
             {
